@@ -75,7 +75,7 @@ namespace UUID
         [WebMethod]
         public string EmbarquesEventos(string Cliente, string Servicio)
         {
-            string conexion = "Data Source=10.10.4.5;initial catalog=FH_AVAYA;User id=sa;password=<password>;";
+            string conexion = System.Configuration.ConfigurationManager.ConnectionStrings["FH_AVAYA"].ConnectionString;
             System.Data.SqlClient.SqlConnection cnn = new System.Data.SqlClient.SqlConnection(conexion);
             string query = "DELETE FROM FHL_AvayaTimeLine_Courier ";
             System.Data.SqlClient.SqlCommand com = new System.Data.SqlClient.SqlCommand(query, cnn);

@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" CodeBehind="svcConsultaUUID.asmx.cs" Class="UUID.svcConsultaUUID" %>
