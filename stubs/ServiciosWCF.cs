@@ -77,7 +77,6 @@ namespace Simuladores
         public GravamenResult ObtenerGravamen(string p_sReferencia, string p_sPedimento, string p_sPatente, string p_sAduana)
         {
             GravamenResult grv = new GravamenResult();
-            grv.bStatus = true;
             grv.listGravamen = Buscar("Gravamen", "Referencia", p_sReferencia, "Pedimento", p_sPedimento, "Patente", p_sPatente, "Aduana", p_sAduana).Select(r => new Gravamen
             {
                 nClave = Convert.ToInt32(r["nClave"]),
@@ -94,8 +93,6 @@ namespace Simuladores
         {
             return Buscar("Embarques", "sClaveCliente", filtro.sClaveCliente, "nTipoServicio", filtro.nTipoServicio.ToString()).Select(r => new Embarques
             {
-                sClaveCliente = r["sClaveCliente"].ToString(),
-                nTipoServicio = Convert.ToByte(r["nTipoServicio"]),
                 sGuia = r["sGuia"].ToString(),
                 sPedimento = r["sPedimento"].ToString(),
                 sReferencia = r["sReferencia"].ToString(),
