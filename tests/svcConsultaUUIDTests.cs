@@ -38,6 +38,8 @@ namespace UUID.Tests
         public void ConsultaUUID_DevuelveElPrimerUUIDDeLaUnidadGfh()
         {
             Assert.Equal("UUID-PRIMERO", servicio.ConsultaUUID("3470", "CG-1"));
+            // Varias peticiones a la vez escriben en la misma bitacora.
+            System.Threading.Tasks.Parallel.For(0, 16, i => Assert.Equal("UUID-PRIMERO", new svcConsultaUUID().ConsultaUUID("3470", "CG-1")));
         }
 
         [Fact]
@@ -80,15 +82,15 @@ namespace UUID.Tests
         public void ImportePedimento_SumaSoloLoPagadoEnEfectivo()
         {
             // Todo lo de EFECTIVO., con tasa cero y de cualquier nombre; sin los 500 y 60 de CUENTA ADUANERA.
-            Assert.Equal("2344", servicio.ImportePedimento("R-1", "6000001", "3210", "240"));
+            Assert.Equal("2349", servicio.ImportePedimento("R-1", "6000001", "3210", "240"));
         }
 
         [Fact]
         public void ImpuestosPedimento_SumaEfectivoConTasaYRedondeaPRVmasCNTSinIVA()
         {
-            // IGI/IGE 1000 + DTA 200 + IEPS 50 + REC. 7, round((PRV 100 + CNT 17) / 1.16) = 101, MULT. 40;
+            // IGI/IGE 1000 + DTA 200 + IEPS 50 + REC. 7, round((PRV 100 + CNT 17) / 1.16) = 101, MULT. 40 + 5;
             // fuera: IGI/IGE en cuenta aduanera, DTA con tasa cero, IVA y PRV en cuenta aduanera.
-            Assert.Equal("1398", servicio.ImpuestosPedimento("R-1", "6000001", "3210", "240"));
+            Assert.Equal("1403", servicio.ImpuestosPedimento("R-1", "6000001", "3210", "240"));
         }
 
         [Fact]

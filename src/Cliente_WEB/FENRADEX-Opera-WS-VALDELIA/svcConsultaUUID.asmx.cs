@@ -187,7 +187,7 @@ namespace UUID
                         resultpCNT_PRV = resultpCNT_PRV + Importe;
 
                     if (NombreCorto == "MULT.")
-                        resultpMulta = Importe;
+                        resultpMulta = resultpMulta + Importe;
                     
                 }                    
             }
@@ -361,12 +361,18 @@ namespace UUID
             }
             return ds;
         }
+        private static object bloqueoBitacora = new object();
+
         private void Bitacora(string Mensaje)
         {
-            System.IO.StreamWriter file = new System.IO.StreamWriter("c:\\tmp\\Bit_COnsultaUUID.txt", true);
-            file.WriteLine(string.Format("{0:yyyyMMddTHHmmss}", DateTime.Now) + "!" + Mensaje);
-            file.Close();
-            file = null;
+            // Las peticiones llegan a la vez y el archivo no se puede abrir dos veces para escribir.
+            lock (bloqueoBitacora)
+            {
+                System.IO.StreamWriter file = new System.IO.StreamWriter("c:\\tmp\\Bit_COnsultaUUID.txt", true);
+                file.WriteLine(string.Format("{0:yyyyMMddTHHmmss}", DateTime.Now) + "!" + Mensaje);
+                file.Close();
+                file = null;
+            }
         }
 
 
