@@ -3,7 +3,7 @@
 # con los simuladores de stubs/ sobre sus datos de ejemplo. El registro del simulador SQL queda en registro_sql.txt.
 set -e
 cd "$(dirname "$0")"
-web=$PWD/src/Cliente_WEB/FENRADEX-Opera-WS-VALDELIA
+web=$PWD/src/UUID
 dotnet build stubs/Simuladores.csproj
 mono stubs/bin/Debug/net48/Simuladores.exe $web/Web.config stubs/datos.xml registro_sql.txt &
 fastcgi-mono-server4 /applications=/:$web /socket=tcp:127.0.0.1:9000 &
