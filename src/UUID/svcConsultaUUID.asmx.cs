@@ -93,7 +93,7 @@ namespace UUID
             string Referencia;
             string Pedimento;
             string GuiaAmericana;
-            DateTime PikcUP;
+            DateTime PickUp;
             DateTime LlegadaBodega;
             DateTime Desaduanamiento;
             String retorno;
@@ -102,7 +102,7 @@ namespace UUID
                 Referencia = emb.sReferencia;
                 GuiaAmericana = emb.sGuia;
                 Pedimento = emb.sPedimento;
-                PikcUP = emb.dFechaPick;
+                PickUp = emb.dFechaPick;
                 LlegadaBodega = emb.dFechaIngresoBodega;
                 Desaduanamiento = emb.dFechaDesaduanamiento;
                 query = "EXECUTE sp_FHL_AvayaTimeLine_Courier  @Atc_Servicio = '',  @Atc_GuiaAmericana = @GuiaAmericana,  @Atc_Pedimento = @Pedimento,  @Atc_Referencia = @Referencia,  @Atc_PickUpUS = @PickUpUS,  @Atc_USWarehouseArrival = @USWarehouseArrival,  @Atc_ImportationTransitMX = @ImportationTransitMX,  @Atc_MXWarehouseArrival = '' ";
@@ -111,11 +111,11 @@ namespace UUID
                 com.Parameters.AddWithValue("@GuiaAmericana", GuiaAmericana ?? "");
                 com.Parameters.AddWithValue("@Pedimento", Pedimento ?? "");
                 com.Parameters.AddWithValue("@Referencia", Referencia ?? "");
-                com.Parameters.AddWithValue("@PickUpUS", PikcUP.ToString());
+                com.Parameters.AddWithValue("@PickUpUS", PickUp.ToString());
                 com.Parameters.AddWithValue("@USWarehouseArrival", LlegadaBodega.ToString());
                 com.Parameters.AddWithValue("@ImportationTransitMX", Desaduanamiento.ToString());
                 com.ExecuteNonQuery();
-                Bitacora("'','" + GuiaAmericana + "','" +PikcUP+"','"+LlegadaBodega+"','"+Desaduanamiento+"','N/A','");
+                Bitacora("'','" + GuiaAmericana + "','" +PickUp+"','"+LlegadaBodega+"','"+Desaduanamiento+"','N/A','");
             }
             cnn.Close();
             retorno = "true";
@@ -165,9 +165,9 @@ namespace UUID
             int Clave, Tasa, Importe, SumaImpuestos = 0;
             string DescContr, DescFP, Iva;
             NombreCorto = "";
-            double sumaIVA = 0;
-            Int32 resultpCNT_PRV = 0;
-            Int32 resultpCNT_PRV2 = 0;
+            double sumaCNT_PRV = 0;
+            Int32 resultpIGI_DTA_IEPS_REC = 0;
+            Int32 resultpCNT_PRVsinIVA = 0;
             Int32 resultpMulta = 0;
             foreach (Gravamen gr in grv.listGravamen)
             {
@@ -181,10 +181,10 @@ namespace UUID
                 if (DescFP == "EFECTIVO." && Tasa != 0)
                 {
                     if (NombreCorto == "PRV" || NombreCorto == "CNT")
-                        sumaIVA = sumaIVA + Importe;
+                        sumaCNT_PRV = sumaCNT_PRV + Importe;
 
                     if (NombreCorto == "IGI/IGE" || NombreCorto == "DTA" || NombreCorto == "IEPS" || NombreCorto == "REC.")
-                        resultpCNT_PRV = resultpCNT_PRV + Importe;
+                        resultpIGI_DTA_IEPS_REC = resultpIGI_DTA_IEPS_REC + Importe;
 
                     if (NombreCorto == "MULT.")
                         resultpMulta = resultpMulta + Importe;
@@ -192,8 +192,8 @@ namespace UUID
                 }                    
             }
 
-            resultpCNT_PRV2 = Convert.ToInt32(Math.Round((sumaIVA / 1.16)));
-            SumaImpuestos = resultpCNT_PRV + resultpCNT_PRV2 + resultpMulta;
+            resultpCNT_PRVsinIVA = Convert.ToInt32(Math.Round((sumaCNT_PRV / 1.16)));
+            SumaImpuestos = resultpIGI_DTA_IEPS_REC + resultpCNT_PRVsinIVA + resultpMulta;
 
             return SumaImpuestos.ToString();
         }
@@ -214,7 +214,7 @@ namespace UUID
             int Clave, Tasa, Importe, SumaImpuestos = 0;
             string DescContr, DescFP, Iva;
             NombreCorto = "";
-            double sumaIVA = 0;
+            double sumaCNT_PRV = 0;
             Int32 resultpCNT_PRV=0;
             Int32 resultpCNT_PRV2=0;
            
@@ -228,12 +228,12 @@ namespace UUID
                 NombreCorto = gr.sNombreCorto;
 
                 if (NombreCorto == "PRV" || NombreCorto == "CNT")
-                    sumaIVA = sumaIVA + Importe;
+                    sumaCNT_PRV = sumaCNT_PRV + Importe;
 
             }
 
 
-            return sumaIVA.ToString();
+            return sumaCNT_PRV.ToString();
         }
 
         [WebMethod]
@@ -320,7 +320,7 @@ namespace UUID
         [WebMethod]
         public string ConsultaIEPS(string Referencia)
         {
-            String UUID = "";
+            String IEPS = "";
             DataSet ds = new DataSet();
             WCFExternosClient wcf = new global::UUID.WCFExternos.WCFExternosClient();
             Bitacora("Cliente: Cliente, CuentaGastos: " + Referencia);
@@ -329,21 +329,21 @@ namespace UUID
             {
                 if (ds.Tables[0].Rows.Count == 0)
                 {
-                    UUID = "";
+                    IEPS = "";
                 }
                 else
                 {
-                    UUID = ds.Tables[0].Rows[0]["IMPORTE"].ToString();
+                    IEPS = ds.Tables[0].Rows[0]["IMPORTE"].ToString();
                 }
             }
-            return UUID;
+            return IEPS;
         }
 
 
         [WebMethod]
         public DataSet ConsultaIEPSds(string Referencia)
         {
-            String UUID = "";
+            String IEPS = "";
             DataSet ds = new DataSet();
             WCFExternosClient wcf = new global::UUID.WCFExternos.WCFExternosClient();
             Bitacora("Cliente: Cliente, CuentaGastos: " + Referencia);
@@ -352,11 +352,11 @@ namespace UUID
             {
                 if (ds.Tables[0].Rows.Count == 0)
                 {
-                    UUID = "";
+                    IEPS = "";
                 }
                 else
                 {
-                    UUID = ds.Tables[0].Rows[0]["IMPORTE"].ToString();
+                    IEPS = ds.Tables[0].Rows[0]["IMPORTE"].ToString();
                 }
             }
             return ds;
