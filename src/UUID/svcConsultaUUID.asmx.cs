@@ -29,7 +29,7 @@ namespace UUID
             DataSet ds = new DataSet();
             WCFExternosClient wcf = new UUID.WCFExternos.WCFExternosClient();
             Bitacora("Cliente: " + Cliente + ", CuentaGastos: " + CuentaGastos);
-            ds = wcf.ConsultaUUID(Cliente, CuentaGastos, "gfh"); ;
+            ds = wcf.ConsultaUUID(Cliente, CuentaGastos, "gfh");
 
             if (ds.Tables.Count > 0)
             {
@@ -163,7 +163,7 @@ namespace UUID
             grv = wcf.ObtenerGravamen(Referencia, Pedimento, Patente, Aduana);
 
             int Clave, Tasa, Importe, SumaImpuestos = 0;
-            string DescContr, DescFP, Iva;
+            string DescContr, DescFP;
             NombreCorto = "";
             double sumaCNT_PRV = 0;
             Int32 resultpIGI_DTA_IEPS_REC = 0;
@@ -211,12 +211,10 @@ namespace UUID
             Bitacora("Pedimento: " + Pedimento + ", Patente: " + Patente);
             grv = wcf.ObtenerGravamen(Referencia, Pedimento, Patente, Aduana);
 
-            int Clave, Tasa, Importe, SumaImpuestos = 0;
-            string DescContr, DescFP, Iva;
+            int Clave, Tasa, Importe;
+            string DescContr, DescFP;
             NombreCorto = "";
             double sumaCNT_PRV = 0;
-            Int32 resultpCNT_PRV=0;
-            Int32 resultpCNT_PRV2=0;
            
             foreach (Gravamen gr in grv.listGravamen)
             {
@@ -243,7 +241,7 @@ namespace UUID
             DataSet ds = new DataSet();
             WCFExternosClient wcf = new UUID.WCFExternos.WCFExternosClient();
             Bitacora("Cliente: 3470, CuentaGastos: " + Referencia);
-            ds = wcf.ConsultaUUIDFacturas(Referencia); ;
+            ds = wcf.ConsultaUUIDFacturas(Referencia);
             if (ds.Tables.Count > 0)
             {
                 if (ds.Tables[0].Rows.Count == 0)
@@ -298,7 +296,7 @@ namespace UUID
             DataSet ds = new DataSet();
             WCFExternosClient wcf = new UUID.WCFExternos.WCFExternosClient();
             Bitacora("Cliente: 3470, CuentaGastos: " + CuentaGastos);
-            ds = wcf.ConsultaUUIDFacturas(CuentaGastos); ;
+            ds = wcf.ConsultaUUIDFacturas(CuentaGastos);
             if (ds.Tables.Count > 0)
             {
                 if (ds.Tables[0].Rows.Count == 0)
